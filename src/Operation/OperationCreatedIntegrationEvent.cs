@@ -1,0 +1,11 @@
+/*
+ * Announces a created operation by its integer identifier and its tenant.
+ */
+namespace CalteTor.Thunders.IntegrationEvents.Operation
+{
+    public class OperationCreatedIntegrationEvent 
+    {
+        public int OperationId { get; set; }
+        public int TenantId { get; set; }
+    }
+}
