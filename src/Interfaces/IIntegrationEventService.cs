@@ -36,7 +36,7 @@ namespace CalteTor.Thunders.IntegrationEvents.Interfaces
         void SendContractVolumeChangedIntegrationEvent(int contractId, DateTime period, decimal? volume, int type);
         void SendContractSeasonalities(int contractId);
         void SendOperationSeasonalities(int operationId);
-        void SendOperationModulation(int oeprationid, int year, int month);
+        void SendOperationModulation(int operationId, int year, int month);
 
         void SendContractModulation(int contractId, int year, int month);
         /// <summary>
